@@ -1,0 +1,6 @@
+namespace dispatcher_hr_offer
+{
+    public class Main : System.Activities.Activity
+    {
+    }
+}
